@@ -340,6 +340,14 @@ namespace IVData
     {
     }
 
+    /// <summary>
+    /// 水袋颜色
+    /// </summary>
+    public enum eBagColor
+    {
+        Red, Green, Blue
+    }
+
 
 
 }
