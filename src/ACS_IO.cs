@@ -442,6 +442,26 @@ namespace IVData
 
         public void Load(Device d)
         {
+            if (!File.Exists(path))
+                return;
+
+            XmlDocument xmldoc = new XmlDocument();
+            using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
+            {
+                xmldoc.Load(stream);
+            }
+
+            foreach (XmlNode node in xmldoc.SelectNodes("IOInfo/Node"))
+            {
+                string genre = node.Attributes["genre"].Value;
+                string name = node["IO名字"].InnerText;
+                string acsName = node["ACS_IO名字"].InnerText;
+
+                if (genre == "输出")
+                    d.output[name] = acsName;
+                else if (genre == "输入")
+                    d.input[name] = acsName;
+            }
         }
 
         public void save(Dictionary<string, string> output, Dictionary<string, string> input)
@@ -465,7 +485,7 @@ namespace IVData
                 XmlElement subxml = xmldoc.CreateElement("IO名字");
                 subxml.InnerText = i.Key;
                 node.AppendChild(subxml);
-                subxml = xmldoc.CreateElement("ACS IO名字");
+                subxml = xmldoc.CreateElement("ACS_IO名字");
                 subxml.InnerText = i.Value;
                 node.AppendChild(subxml);
 
@@ -481,7 +501,7 @@ namespace IVData
                 XmlElement subxml = xmldoc.CreateElement("IO名字");
                 subxml.InnerText = i.Key;
                 node.AppendChild(subxml);
-                subxml = xmldoc.CreateElement("ACS IO名字");
+                subxml = xmldoc.CreateElement("ACS_IO名字");
                 subxml.InnerText = i.Value;
                 node.AppendChild(subxml);
 
